@@ -1,0 +1,165 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.CustomSharedLib.v1.DTO {
+
+  /// <summary>Holder for reflection information generated from api/customsharedlib/kpi-provider-analytics-v1-dto.proto</summary>
+  public static class KpiProviderAnalyticsV1DtoReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for api/customsharedlib/kpi-provider-analytics-v1-dto.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static KpiProviderAnalyticsV1DtoReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CjdhcGkvY3VzdG9tc2hhcmVkbGliL2twaS1wcm92aWRlci1hbmFseXRpY3Mt",
+            "djEtZHRvLnByb3RvEhphcGkuY3VzdG9tc2hhcmVkbGliLnYxLmR0bxofZ29v",
+            "Z2xlL3Byb3RvYnVmL3RpbWVzdGFtcC5wcm90bxoeZ29vZ2xlL3Byb3RvYnVm",
+            "L3dyYXBwZXJzLnByb3RvItQEChNLcGlBbmFseXRpY3NDb250ZXh0Ei0KB3Vz",
+            "ZXJfaWQYASABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSNAoO",
+            "Y29ycmVsYXRpb25faWQYAiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5n",
+            "VmFsdWUSMAoMcGVyaW9kX3N0YXJ0GAMgASgLMhouZ29vZ2xlLnByb3RvYnVm",
+            "LlRpbWVzdGFtcBIuCgpwZXJpb2RfZW5kGAQgASgLMhouZ29vZ2xlLnByb3Rv",
+            "YnVmLlRpbWVzdGFtcBIyCgx0aW1lX3pvbmVfaWQYBSABKAsyHC5nb29nbGUu",
+            "cHJvdG9idWYuU3RyaW5nVmFsdWUSUwoKcGFyYW1ldGVycxgGIAMoCzI/LmFw",
+            "aS5jdXN0b21zaGFyZWRsaWIudjEuZHRvLktwaUFuYWx5dGljc0NvbnRleHQu",
+            "UGFyYW1ldGVyc0VudHJ5EkUKCmRpbWVuc2lvbnMYByADKAsyMS5hcGkuY3Vz",
+            "dG9tc2hhcmVkbGliLnYxLmR0by5LcGlBbmFseXRpY3NEaW1lbnNpb24SPwoH",
+            "ZmlsdGVycxgIIAMoCzIuLmFwaS5jdXN0b21zaGFyZWRsaWIudjEuZHRvLktw",
+            "aUFuYWx5dGljc0ZpbHRlchIyCgxleGVjdXRpb25faWQYCSABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUaMQoPUGFyYW1ldGVyc0VudHJ5EgsK",
+            "A2tleRgBIAEoCRINCgV2YWx1ZRgCIAEoCToCOAEiNAoVS3BpQW5hbHl0aWNz",
+            "RGltZW5zaW9uEgsKA2tleRgBIAEoCRIOCgZ2YWx1ZXMYAiADKAkiRQoSS3Bp",
+            "QW5hbHl0aWNzRmlsdGVyEg0KBWZpZWxkGAEgASgJEhAKCG9wZXJhdG9yGAIg",
+            "ASgJEg4KBnZhbHVlcxgDIAMoCSJnChNLcGlBbmFseXRpY3NXYXJuaW5nEgwK",
+            "BGNvZGUYASABKAkSDwoHbWVzc2FnZRgCIAEoCRIxCgtwcm92aWRlcl9pZBgD",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZSIkCiJHZXRLcGlB",
+            "bmFseXRpY3NDYXBhYmlsaXRpZXNSZXF1ZXN0IuoCCiNHZXRLcGlBbmFseXRp",
+            "Y3NDYXBhYmlsaXRpZXNSZXNwb25zZRITCgtwcm92aWRlcl9pZBgBIAEoCRI/",
+            "CgZzdGF0dXMYAiABKA4yLy5hcGkuY3VzdG9tc2hhcmVkbGliLnYxLmR0by5L",
+            "cGlBbmFseXRpY2FsU3RhdHVzEh8KF3N1cHBvcnRlZF92YXJpYWJsZV9rZXlz",
+            "GAMgAygJEhwKFHN1cHBvcnRlZF9kaW1lbnNpb25zGAQgAygJEiUKHXN1cHBv",
+            "cnRzX2dyb3VwZWRfb2JzZXJ2YXRpb25zGAUgASgIEhsKE3N1cHBvcnRzX2Ry",
+            "aWxsX2Rvd24YBiABKAgSJwofc3VwcG9ydHNfb3BlcmF0aW9uYWxfZXhjZXB0",
+            "aW9ucxgHIAEoCBJBCgh3YXJuaW5ncxgIIAMoCzIvLmFwaS5jdXN0b21zaGFy",
+            "ZWRsaWIudjEuZHRvLktwaUFuYWx5dGljc1dhcm5pbmcioAEKIEdldEtwaUdy",
+            "b3VwZWRPYnNlcnZhdGlvbnNSZXF1ZXN0EhQKDHZhcmlhYmxlX2tleRgBIAEo",
+            "CRIVCg1kaW1lbnNpb25fa2V5GAIgASgJEkAKB2NvbnRleHQYAyABKAsyLy5h",
+            "cGkuY3VzdG9tc2hhcmVkbGliLnYxLmR0by5LcGlBbmFseXRpY3NDb250ZXh0",
+            "Eg0KBXRvcF9uGAQgASgFIrACChVLcGlHcm91cGVkT2JzZXJ2YXRpb24SFQoN",
+            "ZGltZW5zaW9uX2tleRgBIAEoCRIXCg9kaW1lbnNpb25fbGFiZWwYAiABKAkS",
+            "EQoJbnVtZXJhdG9yGAMgASgBEhMKC2Rlbm9taW5hdG9yGAQgASgBEisKBXZh",
+            "bHVlGAUgASgLMhwuZ29vZ2xlLnByb3RvYnVmLkRvdWJsZVZhbHVlEioKBHVu",
+            "aXQYBiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSLgoIY3Vy",
+            "cmVuY3kYByABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSNgoQ",
+            "Y29udmVyc2lvbl9iYXNpcxgIIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJp",
+            "bmdWYWx1ZSKFAgohR2V0S3BpR3JvdXBlZE9ic2VydmF0aW9uc1Jlc3BvbnNl",
+            "EhMKC3Byb3ZpZGVyX2lkGAEgASgJEj8KBnN0YXR1cxgCIAEoDjIvLmFwaS5j",
+            "dXN0b21zaGFyZWRsaWIudjEuZHRvLktwaUFuYWx5dGljYWxTdGF0dXMSRwoM",
+            "b2JzZXJ2YXRpb25zGAMgAygLMjEuYXBpLmN1c3RvbXNoYXJlZGxpYi52MS5k",
+            "dG8uS3BpR3JvdXBlZE9ic2VydmF0aW9uEkEKCHdhcm5pbmdzGAQgAygLMi8u",
+            "YXBpLmN1c3RvbXNoYXJlZGxpYi52MS5kdG8uS3BpQW5hbHl0aWNzV2Fybmlu",
+            "ZyLvAQoaR2V0S3BpRHJpbGxEb3duUGFnZVJlcXVlc3QSFAoMdmFyaWFibGVf",
+            "a2V5GAEgASgJEkAKB2NvbnRleHQYAiABKAsyLy5hcGkuY3VzdG9tc2hhcmVk",
+            "bGliLnYxLmR0by5LcGlBbmFseXRpY3NDb250ZXh0EiwKBnNlYXJjaBgDIAEo",
+            "CzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIRCglwYWdlX3NpemUY",
+            "BCABKAUSOAoSY29udGludWF0aW9uX3Rva2VuGAUgASgLMhwuZ29vZ2xlLnBy",
+            "b3RvYnVmLlN0cmluZ1ZhbHVlIt0DChJLcGlEcmlsbERvd25SZWNvcmQSGAoQ",
+            "c291cmNlX3JlY29yZF9pZBgBIAEoCRIeChZzb3VyY2VfZG9jdW1lbnRfbnVt",
+            "YmVyGAIgASgJEhwKFHNvdXJjZV9kb2N1bWVudF90eXBlGAMgASgJEi8KC29j",
+            "Y3VycmVkX2F0GAQgASgLMhouZ29vZ2xlLnByb3RvYnVmLlRpbWVzdGFtcBIx",
+            "CgtlbnRpdHlfbmFtZRgFIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIOCgZhbW91bnQYBiABKAESLgoIY3VycmVuY3kYByABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSOgoUaG9tZV9jdXJyZW5jeV9hbW91",
+            "bnQYCCABKAsyHC5nb29nbGUucHJvdG9idWYuRG91YmxlVmFsdWUSLAoGc3Rh",
+            "dHVzGAkgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjIKDHNv",
+            "dXJjZV9yb3V0ZRgKIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1",
+            "ZRItCgdzdW1tYXJ5GAsgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1Zh",
+            "bHVlIugCChtHZXRLcGlEcmlsbERvd25QYWdlUmVzcG9uc2USEwoLcHJvdmlk",
+            "ZXJfaWQYASABKAkSPwoGc3RhdHVzGAIgASgOMi8uYXBpLmN1c3RvbXNoYXJl",
+            "ZGxpYi52MS5kdG8uS3BpQW5hbHl0aWNhbFN0YXR1cxI/CgdyZWNvcmRzGAMg",
+            "AygLMi4uYXBpLmN1c3RvbXNoYXJlZGxpYi52MS5kdG8uS3BpRHJpbGxEb3du",
+            "UmVjb3JkEj0KF25leHRfY29udGludWF0aW9uX3Rva2VuGAQgASgLMhwuZ29v",
+            "Z2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjAKC3RvdGFsX2NvdW50GAUgASgL",
+            "MhsuZ29vZ2xlLnByb3RvYnVmLkludDMyVmFsdWUSQQoId2FybmluZ3MYBiAD",
+            "KAsyLy5hcGkuY3VzdG9tc2hhcmVkbGliLnYxLmR0by5LcGlBbmFseXRpY3NX",
+            "YXJuaW5nIt0CCiNHZXRPcGVyYXRpb25hbEV4Y2VwdGlvbnNQYWdlUmVxdWVz",
+            "dBJACgdjb250ZXh0GAEgASgLMi8uYXBpLmN1c3RvbXNoYXJlZGxpYi52MS5k",
+            "dG8uS3BpQW5hbHl0aWNzQ29udGV4dBI4ChJidXNpbmVzc19hcmVhX2NvZGUY",
+            "AiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSLQoHdXJnZW5j",
+            "eRgDIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI+ChhtaW5p",
+            "bXVtX2ZpbmFuY2lhbF9pbXBhY3QYBCABKAsyHC5nb29nbGUucHJvdG9idWYu",
+            "RG91YmxlVmFsdWUSEQoJcGFnZV9zaXplGAUgASgFEjgKEmNvbnRpbnVhdGlv",
+            "bl90b2tlbhgGIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZSLW",
+            "BAoaT3BlcmF0aW9uYWxFeGNlcHRpb25SZWNvcmQSGwoTc291cmNlX2V4Y2Vw",
+            "dGlvbl9pZBgBIAEoCRIWCg5leGNlcHRpb25fdHlwZRgCIAEoCRINCgV0aXRs",
+            "ZRgDIAEoCRIQCghjYXRlZ29yeRgEIAEoCRI9ChdmaW5hbmNpYWxfaW1wYWN0",
+            "X2Ftb3VudBgFIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5Eb3VibGVWYWx1ZRIu",
+            "CghjdXJyZW5jeRgGIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1",
+            "ZRIPCgd1cmdlbmN5GAcgASgJEhgKEHNvdXJjZV9lbnRpdHlfaWQYCCABKAkS",
+            "PwoZc291cmNlX2VudGl0eV9kZXNjcmlwdGlvbhgJIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZRItCghhZ2VfZGF5cxgKIAEoCzIbLmdvb2ds",
+            "ZS5wcm90b2J1Zi5JbnQzMlZhbHVlEjgKEnJlY29tbWVuZGVkX2FjdGlvbhgL",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIyCgxzb3VyY2Vf",
+            "cm91dGUYDCABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSOQoT",
+            "YXNzaWduZWRfZGVwYXJ0bWVudBgNIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJpbmdWYWx1ZRIvCgtkZXRlY3RlZF9hdBgOIAEoCzIaLmdvb2dsZS5wcm90",
+            "b2J1Zi5UaW1lc3RhbXAi+QIKJEdldE9wZXJhdGlvbmFsRXhjZXB0aW9uc1Bh",
+            "Z2VSZXNwb25zZRITCgtwcm92aWRlcl9pZBgBIAEoCRI/CgZzdGF0dXMYAiAB",
+            "KA4yLy5hcGkuY3VzdG9tc2hhcmVkbGliLnYxLmR0by5LcGlBbmFseXRpY2Fs",
+            "U3RhdHVzEkcKB3JlY29yZHMYAyADKAsyNi5hcGkuY3VzdG9tc2hhcmVkbGli",
+            "LnYxLmR0by5PcGVyYXRpb25hbEV4Y2VwdGlvblJlY29yZBI9ChduZXh0X2Nv",
+            "bnRpbnVhdGlvbl90b2tlbhgEIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJp",
+            "bmdWYWx1ZRIwCgt0b3RhbF9jb3VudBgFIAEoCzIbLmdvb2dsZS5wcm90b2J1",
+            "Zi5JbnQzMlZhbHVlEkEKCHdhcm5pbmdzGAYgAygLMi8uYXBpLmN1c3RvbXNo",
+            "YXJlZGxpYi52MS5kdG8uS3BpQW5hbHl0aWNzV2FybmluZyIdChtHZXRLcGlQ",
+            "cm92aWRlckhlYWx0aFJlcXVlc3Qi0wEKHEdldEtwaVByb3ZpZGVySGVhbHRo",
+            "UmVzcG9uc2USEwoLcHJvdmlkZXJfaWQYASABKAkSPwoGc3RhdHVzGAIgASgO",
+            "Mi8uYXBpLmN1c3RvbXNoYXJlZGxpYi52MS5kdG8uS3BpQW5hbHl0aWNhbFN0",
+            "YXR1cxIvCgtvYnNlcnZlZF9hdBgDIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5U",
+            "aW1lc3RhbXASLAoGZGV0YWlsGAQgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0",
+            "cmluZ1ZhbHVlKpUCChNLcGlBbmFseXRpY2FsU3RhdHVzEiUKIUtQSV9BTkFM",
+            "WVRJQ0FMX1NUQVRVU19VTlNQRUNJRklFRBAAEiIKHktQSV9BTkFMWVRJQ0FM",
+            "X1NUQVRVU19DT01QTEVURRABEiEKHUtQSV9BTkFMWVRJQ0FMX1NUQVRVU19Q",
+            "QVJUSUFMEAISIQodS1BJX0FOQUxZVElDQUxfU1RBVFVTX05PX0RBVEEQAxIl",
+            "CiFLUElfQU5BTFlUSUNBTF9TVEFUVVNfVU5TVVBQT1JURUQQBBIhCh1LUElf",
+            "QU5BTFlUSUNBTF9TVEFUVVNfVU5LTk9XThAFEiMKH0tQSV9BTkFMWVRJQ0FM",
+            "X1NUQVRVU19GT1JCSURERU4QBkKJAaoCKEFwcC5HcnBjLlByb3RvYnVmLkN1",
+            "c3RvbVNoYXJlZExpYi52MS5EVE/KAihBcHBcR3JwY1xQcm90b2J1ZlxDdXN0",
+            "b21TaGFyZWRMaWJcdjFcRFRP4gIwQXBwXEdycGNcUHJvdG9idWZcQ3VzdG9t",
+            "U2hhcmVkTGliXHYxXEdQQk1ldGFkYXRhYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticalStatus), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsContext), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsContext.Parser, new[]{ "UserId", "CorrelationId", "PeriodStart", "PeriodEnd", "TimeZoneId", "Parameters", "Dimensions", "Filters", "ExecutionId" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsDimension), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsDimension.Parser, new[]{ "Key", "Values" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsFilter), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsFilter.Parser, new[]{ "Field", "Operator", "Values" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsWarning), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiAnalyticsWarning.Parser, new[]{ "Code", "Message", "ProviderId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiAnalyticsCapabilitiesRequest), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiAnalyticsCapabilitiesRequest.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiAnalyticsCapabilitiesResponse), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiAnalyticsCapabilitiesResponse.Parser, new[]{ "ProviderId", "Status", "SupportedVariableKeys", "SupportedDimensions", "SupportsGroupedObservations", "SupportsDrillDown", "SupportsOperationalExceptions", "Warnings" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiGroupedObservationsRequest), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiGroupedObservationsRequest.Parser, new[]{ "VariableKey", "DimensionKey", "Context", "TopN" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiGroupedObservation), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiGroupedObservation.Parser, new[]{ "DimensionKey", "DimensionLabel", "Numerator", "Denominator", "Value", "Unit", "Currency", "ConversionBasis" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiGroupedObservationsResponse), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiGroupedObservationsResponse.Parser, new[]{ "ProviderId", "Status", "Observations", "Warnings" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiDrillDownPageRequest), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiDrillDownPageRequest.Parser, new[]{ "VariableKey", "Context", "Search", "PageSize", "ContinuationToken" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiDrillDownRecord), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.KpiDrillDownRecord.Parser, new[]{ "SourceRecordId", "SourceDocumentNumber", "SourceDocumentType", "OccurredAt", "EntityName", "Amount", "Currency", "HomeCurrencyAmount", "Status", "SourceRoute", "Summary" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiDrillDownPageResponse), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiDrillDownPageResponse.Parser, new[]{ "ProviderId", "Status", "Records", "NextContinuationToken", "TotalCount", "Warnings" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetOperationalExceptionsPageRequest), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetOperationalExceptionsPageRequest.Parser, new[]{ "Context", "BusinessAreaCode", "Urgency", "MinimumFinancialImpact", "PageSize", "ContinuationToken" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OperationalExceptionRecord), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.OperationalExceptionRecord.Parser, new[]{ "SourceExceptionId", "ExceptionType", "Title", "Category", "FinancialImpactAmount", "Currency", "Urgency", "SourceEntityId", "SourceEntityDescription", "AgeDays", "RecommendedAction", "SourceRoute", "AssignedDepartment", "DetectedAt" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetOperationalExceptionsPageResponse), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetOperationalExceptionsPageResponse.Parser, new[]{ "ProviderId", "Status", "Records", "NextContinuationToken", "TotalCount", "Warnings" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiProviderHealthRequest), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiProviderHealthRequest.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiProviderHealthResponse), global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.GetKpiProviderHealthResponse.Parser, new[]{ "ProviderId", "Status", "ObservedAt", "Detail" }, null, null, null, null)
+          }));
+    }
+    #endregion
+  }
+}
+
+#endregion Designer generated code
