@@ -15,7 +15,7 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
   public static pb::MessageParser<KpiDashboardCardItemProto> Parser { get { return _parser; } }
 
   public static pbr::MessageDescriptor Descriptor {
-    get { return KpiExecutionV1DtoReflection.Descriptor.MessageTypes[23]; }
+    get { return KpiExecutionV1DtoReflection.Descriptor.MessageTypes[26]; }
   }
 
   pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -43,6 +43,7 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     latestAttemptAt_ = other.latestAttemptAt_ != null ? other.latestAttemptAt_.Clone() : null;
     LatestStatus = other.LatestStatus;
     LatestAttemptError = other.LatestAttemptError;
+    outputType_ = other.outputType_;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
 
@@ -209,6 +210,15 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     }
   }
 
+  public const int OutputTypeFieldNumber = 18;
+  private int outputType_;
+  public int OutputType {
+    get { return outputType_; }
+    set {
+      outputType_ = value;
+    }
+  }
+
   public override bool Equals(object other) {
     return Equals(other as KpiDashboardCardItemProto);
   }
@@ -237,6 +247,7 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     if (!object.Equals(LatestAttemptAt, other.LatestAttemptAt)) return false;
     if (LatestStatus != other.LatestStatus) return false;
     if (LatestAttemptError != other.LatestAttemptError) return false;
+    if (OutputType != other.OutputType) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
 
@@ -259,6 +270,7 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     if (latestAttemptAt_ != null) hash ^= LatestAttemptAt.GetHashCode();
     if (latestStatus_ != null) hash ^= LatestStatus.GetHashCode();
     if (latestAttemptError_ != null) hash ^= LatestAttemptError.GetHashCode();
+    if (OutputType != 0) hash ^= OutputType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -331,6 +343,10 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     if (latestAttemptError_ != null) {
       _single_latestAttemptError_codec.WriteTagAndValue(ref output, LatestAttemptError);
     }
+    if (OutputType != 0) {
+      output.WriteRawTag(144, 1);
+      output.WriteInt32(OutputType);
+    }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(ref output);
     }
@@ -386,6 +402,9 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
     }
     if (latestAttemptError_ != null) {
       size += _single_latestAttemptError_codec.CalculateSizeWithTag(LatestAttemptError);
+    }
+    if (OutputType != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeInt32Size(OutputType);
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -467,6 +486,9 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
       if (latestAttemptError_ == null || other.LatestAttemptError != "") {
         LatestAttemptError = other.LatestAttemptError;
       }
+    }
+    if (other.OutputType != 0) {
+      OutputType = other.OutputType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -569,6 +591,10 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
               LatestAttemptError = __value_latestAttemptError;
             }
             break;
+          case 144: {
+            OutputType = input.ReadInt32();
+            break;
+          }
       }
     }
   }

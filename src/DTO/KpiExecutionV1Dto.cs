@@ -23,7 +23,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiExecutionV1DtoReflection.Descriptor.MessageTypes[6]; }
+      get { return global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiExecutionV1DtoReflection.Descriptor.MessageTypes[9]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -55,6 +55,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       thresholdResult_ = other.thresholdResult_ != null ? other.thresholdResult_.Clone() : null;
       outputType_ = other.outputType_;
       series_ = other.series_ != null ? other.series_.Clone() : null;
+      datasetSeries_ = other.datasetSeries_ != null ? other.datasetSeries_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -212,6 +213,18 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       }
     }
 
+    /// <summary>Field number for the "dataset_series" field.</summary>
+    public const int DatasetSeriesFieldNumber = 13;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesResultDto datasetSeries_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesResultDto DatasetSeries {
+      get { return datasetSeries_; }
+      set {
+        datasetSeries_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
@@ -239,6 +252,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (!object.Equals(ThresholdResult, other.ThresholdResult)) return false;
       if (OutputType != other.OutputType) return false;
       if (!object.Equals(Series, other.Series)) return false;
+      if (!object.Equals(DatasetSeries, other.DatasetSeries)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -249,15 +263,16 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (ExecutionId.Length != 0) hash ^= ExecutionId.GetHashCode();
       if (KpiDefinitionId.Length != 0) hash ^= KpiDefinitionId.GetHashCode();
       if (KpiCode.Length != 0) hash ^= KpiCode.GetHashCode();
-      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Unknown) hash ^= Status.GetHashCode();
+      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Pending) hash ^= Status.GetHashCode();
       if (numericValue_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableDoubleEqualityComparer.GetHashCode(NumericValue);
       if (formattedValue_ != null) hash ^= FormattedValue.GetHashCode();
       if (unit_ != null) hash ^= Unit.GetHashCode();
       if (errorMessage_ != null) hash ^= ErrorMessage.GetHashCode();
       if (DurationMilliseconds != 0L) hash ^= DurationMilliseconds.GetHashCode();
       if (thresholdResult_ != null) hash ^= ThresholdResult.GetHashCode();
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Unknown) hash ^= OutputType.GetHashCode();
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) hash ^= OutputType.GetHashCode();
       if (series_ != null) hash ^= Series.GetHashCode();
+      if (datasetSeries_ != null) hash ^= DatasetSeries.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -291,7 +306,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         output.WriteRawTag(26);
         output.WriteString(KpiCode);
       }
-      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Unknown) {
+      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Pending) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Status);
       }
@@ -315,13 +330,17 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         output.WriteRawTag(82);
         output.WriteMessage(ThresholdResult);
       }
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Unknown) {
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         output.WriteRawTag(88);
         output.WriteEnum((int) OutputType);
       }
       if (series_ != null) {
         output.WriteRawTag(98);
         output.WriteMessage(Series);
+      }
+      if (datasetSeries_ != null) {
+        output.WriteRawTag(106);
+        output.WriteMessage(DatasetSeries);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
@@ -341,7 +360,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (KpiCode.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(KpiCode);
       }
-      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Unknown) {
+      if (Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Pending) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (numericValue_ != null) {
@@ -362,11 +381,14 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (thresholdResult_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ThresholdResult);
       }
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Unknown) {
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OutputType);
       }
       if (series_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Series);
+      }
+      if (datasetSeries_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DatasetSeries);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -389,7 +411,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (other.KpiCode.Length != 0) {
         KpiCode = other.KpiCode;
       }
-      if (other.Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Unknown) {
+      if (other.Status != global::App.Grpc.Protobuf.FentaNex.v1.DTO.ExecutionStatusProto.Pending) {
         Status = other.Status;
       }
       if (other.numericValue_ != null) {
@@ -421,7 +443,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         }
         ThresholdResult.MergeFrom(other.ThresholdResult);
       }
-      if (other.OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Unknown) {
+      if (other.OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         OutputType = other.OutputType;
       }
       if (other.series_ != null) {
@@ -429,6 +451,12 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
           Series = new global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesResultDto();
         }
         Series.MergeFrom(other.Series);
+      }
+      if (other.datasetSeries_ != null) {
+        if (datasetSeries_ == null) {
+          DatasetSeries = new global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesResultDto();
+        }
+        DatasetSeries.MergeFrom(other.DatasetSeries);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -518,6 +546,13 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
             input.ReadMessage(Series);
             break;
           }
+          case 106: {
+            if (datasetSeries_ == null) {
+              DatasetSeries = new global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesResultDto();
+            }
+            input.ReadMessage(DatasetSeries);
+            break;
+          }
         }
       }
     }
@@ -538,7 +573,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiExecutionV1DtoReflection.Descriptor.MessageTypes[7]; }
+      get { return global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiExecutionV1DtoReflection.Descriptor.MessageTypes[10]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

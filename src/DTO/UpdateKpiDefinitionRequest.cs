@@ -18,7 +18,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::App.Grpc.Protobuf.FentaNex.v1.KpiDefinitionV1DtoReflection.Descriptor.MessageTypes[4]; }
+      get { return global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDefinitionV1DtoReflection.Descriptor.MessageTypes[8]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -57,6 +57,8 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       outputType_ = other.outputType_;
       seriesSummaryAggregation_ = other.seriesSummaryAggregation_;
       seriesThresholdPolicy_ = other.seriesThresholdPolicy_;
+      performanceDirection_ = other.performanceDirection_;
+      datasetSeriesSchema_ = other.datasetSeriesSchema_ != null ? other.datasetSeriesSchema_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -123,9 +125,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "FormulaLanguage" field.</summary>
     public const int FormulaLanguageFieldNumber = 6;
-    private global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto formulaLanguage_ = global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto.FormulaLanguageSpel;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto formulaLanguage_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto.Arithmetic;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto FormulaLanguage {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto FormulaLanguage {
       get { return formulaLanguage_; }
       set {
         formulaLanguage_ = value;
@@ -134,9 +136,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "CalculationMode" field.</summary>
     public const int CalculationModeFieldNumber = 7;
-    private global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto calculationMode_ = global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto.CalculationModeManual;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto calculationMode_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto.OnDemand;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto CalculationMode {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto CalculationMode {
       get { return calculationMode_; }
       set {
         calculationMode_ = value;
@@ -145,9 +147,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "CalculationPeriod" field.</summary>
     public const int CalculationPeriodFieldNumber = 8;
-    private global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto calculationPeriod_ = global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto.CalculationPeriodNone;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto calculationPeriod_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto.Daily;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto CalculationPeriod {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto CalculationPeriod {
       get { return calculationPeriod_; }
       set {
         calculationPeriod_ = value;
@@ -247,19 +249,19 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "Thresholds" field.</summary>
     public const int ThresholdsFieldNumber = 17;
-    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdDto> _repeated_thresholds_codec
-        = pb::FieldCodec.ForMessage(138, global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdDto.Parser);
-    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdDto> thresholds_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdDto>();
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdDto> _repeated_thresholds_codec
+        = pb::FieldCodec.ForMessage(138, global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdDto.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdDto> thresholds_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdDto> Thresholds {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdDto> Thresholds {
       get { return thresholds_; }
     }
 
     /// <summary>Field number for the "ThresholdMutationMode" field.</summary>
     public const int ThresholdMutationModeFieldNumber = 18;
-    private global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto thresholdMutationMode_ = global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto.KpiThresholdMutationUnspecified;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto thresholdMutationMode_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto.Unchanged;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto ThresholdMutationMode {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto ThresholdMutationMode {
       get { return thresholdMutationMode_; }
       set {
         thresholdMutationMode_ = value;
@@ -268,11 +270,11 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "ParameterDefinitions" field.</summary>
     public const int ParameterDefinitionsFieldNumber = 19;
-    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.FentaNex.v1.KpiParameterDefinitionDto> _repeated_parameterDefinitions_codec
-        = pb::FieldCodec.ForMessage(154, global::App.Grpc.Protobuf.FentaNex.v1.KpiParameterDefinitionDto.Parser);
-    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiParameterDefinitionDto> parameterDefinitions_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiParameterDefinitionDto>();
+    private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiParameterDefinitionDto> _repeated_parameterDefinitions_codec
+        = pb::FieldCodec.ForMessage(154, global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiParameterDefinitionDto.Parser);
+    private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiParameterDefinitionDto> parameterDefinitions_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiParameterDefinitionDto>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.KpiParameterDefinitionDto> ParameterDefinitions {
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiParameterDefinitionDto> ParameterDefinitions {
       get { return parameterDefinitions_; }
     }
 
@@ -289,9 +291,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "OutputType" field.</summary>
     public const int OutputTypeFieldNumber = 21;
-    private global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto outputType_ = global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto.KpiOutputTypeUnspecified;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto outputType_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto OutputType {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto OutputType {
       get { return outputType_; }
       set {
         outputType_ = value;
@@ -300,9 +302,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "SeriesSummaryAggregation" field.</summary>
     public const int SeriesSummaryAggregationFieldNumber = 22;
-    private global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto seriesSummaryAggregation_ = global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto.KpiSeriesSummaryAggregationUnspecified;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto seriesSummaryAggregation_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto SeriesSummaryAggregation {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto SeriesSummaryAggregation {
       get { return seriesSummaryAggregation_; }
       set {
         seriesSummaryAggregation_ = value;
@@ -311,12 +313,34 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
 
     /// <summary>Field number for the "SeriesThresholdPolicy" field.</summary>
     public const int SeriesThresholdPolicyFieldNumber = 23;
-    private global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto seriesThresholdPolicy_ = global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto.KpiSeriesThresholdPolicyUnspecified;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto seriesThresholdPolicy_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto.None;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto SeriesThresholdPolicy {
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto SeriesThresholdPolicy {
       get { return seriesThresholdPolicy_; }
       set {
         seriesThresholdPolicy_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PerformanceDirection" field.</summary>
+    public const int PerformanceDirectionFieldNumber = 24;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto performanceDirection_ = global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto.Informational;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto PerformanceDirection {
+      get { return performanceDirection_; }
+      set {
+        performanceDirection_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DatasetSeriesSchema" field.</summary>
+    public const int DatasetSeriesSchemaFieldNumber = 25;
+    private global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesSchemaDto datasetSeriesSchema_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesSchemaDto DatasetSeriesSchema {
+      get { return datasetSeriesSchema_; }
+      set {
+        datasetSeriesSchema_ = value;
       }
     }
 
@@ -356,6 +380,8 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (OutputType != other.OutputType) return false;
       if (SeriesSummaryAggregation != other.SeriesSummaryAggregation) return false;
       if (SeriesThresholdPolicy != other.SeriesThresholdPolicy) return false;
+      if (PerformanceDirection != other.PerformanceDirection) return false;
+      if (!object.Equals(DatasetSeriesSchema, other.DatasetSeriesSchema)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -367,9 +393,9 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (Code.Length != 0) hash ^= Code.GetHashCode();
       if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (Formula.Length != 0) hash ^= Formula.GetHashCode();
-      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto.FormulaLanguageSpel) hash ^= FormulaLanguage.GetHashCode();
-      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto.CalculationModeManual) hash ^= CalculationMode.GetHashCode();
-      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto.CalculationPeriodNone) hash ^= CalculationPeriod.GetHashCode();
+      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto.Arithmetic) hash ^= FormulaLanguage.GetHashCode();
+      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto.OnDemand) hash ^= CalculationMode.GetHashCode();
+      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto.Daily) hash ^= CalculationPeriod.GetHashCode();
       if (description_ != null) hash ^= Description.GetHashCode();
       if (unit_ != null) hash ^= Unit.GetHashCode();
       if (IsEnabled != false) hash ^= IsEnabled.GetHashCode();
@@ -379,12 +405,14 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (businessAreaCode_ != null) hash ^= BusinessAreaCode.GetHashCode();
       if (businessAreaId_ != null) hash ^= BusinessAreaId.GetHashCode();
       hash ^= thresholds_.GetHashCode();
-      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto.KpiThresholdMutationUnspecified) hash ^= ThresholdMutationMode.GetHashCode();
+      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto.Unchanged) hash ^= ThresholdMutationMode.GetHashCode();
       hash ^= parameterDefinitions_.GetHashCode();
       if (TimeZoneId.Length != 0) hash ^= TimeZoneId.GetHashCode();
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto.KpiOutputTypeUnspecified) hash ^= OutputType.GetHashCode();
-      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto.KpiSeriesSummaryAggregationUnspecified) hash ^= SeriesSummaryAggregation.GetHashCode();
-      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto.KpiSeriesThresholdPolicyUnspecified) hash ^= SeriesThresholdPolicy.GetHashCode();
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) hash ^= OutputType.GetHashCode();
+      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto.None) hash ^= SeriesSummaryAggregation.GetHashCode();
+      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto.None) hash ^= SeriesThresholdPolicy.GetHashCode();
+      if (PerformanceDirection != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto.Informational) hash ^= PerformanceDirection.GetHashCode();
+      if (datasetSeriesSchema_ != null) hash ^= DatasetSeriesSchema.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -422,15 +450,15 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         output.WriteRawTag(42);
         output.WriteString(Formula);
       }
-      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto.FormulaLanguageSpel) {
+      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto.Arithmetic) {
         output.WriteRawTag(48);
         output.WriteEnum((int) FormulaLanguage);
       }
-      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto.CalculationModeManual) {
+      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto.OnDemand) {
         output.WriteRawTag(56);
         output.WriteEnum((int) CalculationMode);
       }
-      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto.CalculationPeriodNone) {
+      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto.Daily) {
         output.WriteRawTag(64);
         output.WriteEnum((int) CalculationPeriod);
       }
@@ -456,7 +484,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         _single_businessAreaId_codec.WriteTagAndValue(ref output, BusinessAreaId);
       }
       thresholds_.WriteTo(ref output, _repeated_thresholds_codec);
-      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto.KpiThresholdMutationUnspecified) {
+      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto.Unchanged) {
         output.WriteRawTag(144, 1);
         output.WriteEnum((int) ThresholdMutationMode);
       }
@@ -465,17 +493,25 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         output.WriteRawTag(162, 1);
         output.WriteString(TimeZoneId);
       }
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto.KpiOutputTypeUnspecified) {
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         output.WriteRawTag(168, 1);
         output.WriteEnum((int) OutputType);
       }
-      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto.KpiSeriesSummaryAggregationUnspecified) {
+      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto.None) {
         output.WriteRawTag(176, 1);
         output.WriteEnum((int) SeriesSummaryAggregation);
       }
-      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto.KpiSeriesThresholdPolicyUnspecified) {
+      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto.None) {
         output.WriteRawTag(184, 1);
         output.WriteEnum((int) SeriesThresholdPolicy);
+      }
+      if (PerformanceDirection != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto.Informational) {
+        output.WriteRawTag(192, 1);
+        output.WriteEnum((int) PerformanceDirection);
+      }
+      if (datasetSeriesSchema_ != null) {
+        output.WriteRawTag(202, 1);
+        output.WriteMessage(DatasetSeriesSchema);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
@@ -500,13 +536,13 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (Formula.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Formula);
       }
-      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto.FormulaLanguageSpel) {
+      if (FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto.Arithmetic) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FormulaLanguage);
       }
-      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto.CalculationModeManual) {
+      if (CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto.OnDemand) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CalculationMode);
       }
-      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto.CalculationPeriodNone) {
+      if (CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto.Daily) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CalculationPeriod);
       }
       if (description_ != null) {
@@ -530,21 +566,27 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         size += _single_businessAreaId_codec.CalculateSizeWithTag(BusinessAreaId);
       }
       size += thresholds_.CalculateSize(_repeated_thresholds_codec);
-      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto.KpiThresholdMutationUnspecified) {
+      if (ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto.Unchanged) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ThresholdMutationMode);
       }
       size += parameterDefinitions_.CalculateSize(_repeated_parameterDefinitions_codec);
       if (TimeZoneId.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(TimeZoneId);
       }
-      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto.KpiOutputTypeUnspecified) {
+      if (OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) OutputType);
       }
-      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto.KpiSeriesSummaryAggregationUnspecified) {
+      if (SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto.None) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SeriesSummaryAggregation);
       }
-      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto.KpiSeriesThresholdPolicyUnspecified) {
+      if (SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto.None) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SeriesThresholdPolicy);
+      }
+      if (PerformanceDirection != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto.Informational) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PerformanceDirection);
+      }
+      if (datasetSeriesSchema_ != null) {
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(DatasetSeriesSchema);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -574,13 +616,13 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
       if (other.Formula.Length != 0) {
         Formula = other.Formula;
       }
-      if (other.FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto.FormulaLanguageSpel) {
+      if (other.FormulaLanguage != global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto.Arithmetic) {
         FormulaLanguage = other.FormulaLanguage;
       }
-      if (other.CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto.CalculationModeManual) {
+      if (other.CalculationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto.OnDemand) {
         CalculationMode = other.CalculationMode;
       }
-      if (other.CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto.CalculationPeriodNone) {
+      if (other.CalculationPeriod != global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto.Daily) {
         CalculationPeriod = other.CalculationPeriod;
       }
       if (other.description_ != null) {
@@ -614,21 +656,30 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
         }
       }
       thresholds_.Add(other.thresholds_);
-      if (other.ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto.KpiThresholdMutationUnspecified) {
+      if (other.ThresholdMutationMode != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto.Unchanged) {
         ThresholdMutationMode = other.ThresholdMutationMode;
       }
       parameterDefinitions_.Add(other.parameterDefinitions_);
       if (other.TimeZoneId.Length != 0) {
         TimeZoneId = other.TimeZoneId;
       }
-      if (other.OutputType != global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto.KpiOutputTypeUnspecified) {
+      if (other.OutputType != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto.Scalar) {
         OutputType = other.OutputType;
       }
-      if (other.SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto.KpiSeriesSummaryAggregationUnspecified) {
+      if (other.SeriesSummaryAggregation != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto.None) {
         SeriesSummaryAggregation = other.SeriesSummaryAggregation;
       }
-      if (other.SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto.KpiSeriesThresholdPolicyUnspecified) {
+      if (other.SeriesThresholdPolicy != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto.None) {
         SeriesThresholdPolicy = other.SeriesThresholdPolicy;
+      }
+      if (other.PerformanceDirection != global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto.Informational) {
+        PerformanceDirection = other.PerformanceDirection;
+      }
+      if (other.datasetSeriesSchema_ != null) {
+        if (datasetSeriesSchema_ == null) {
+          DatasetSeriesSchema = new global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesSchemaDto();
+        }
+        DatasetSeriesSchema.MergeFrom(other.DatasetSeriesSchema);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -674,15 +725,15 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
             break;
           }
           case 48: {
-            FormulaLanguage = (global::App.Grpc.Protobuf.FentaNex.v1.FormulaLanguageProto) input.ReadEnum();
+            FormulaLanguage = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.FormulaLanguageProto) input.ReadEnum();
             break;
           }
           case 56: {
-            CalculationMode = (global::App.Grpc.Protobuf.FentaNex.v1.CalculationModeProto) input.ReadEnum();
+            CalculationMode = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationModeProto) input.ReadEnum();
             break;
           }
           case 64: {
-            CalculationPeriod = (global::App.Grpc.Protobuf.FentaNex.v1.CalculationPeriodProto) input.ReadEnum();
+            CalculationPeriod = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.CalculationPeriodProto) input.ReadEnum();
             break;
           }
           case 74: {
@@ -737,7 +788,7 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
             break;
           }
           case 144: {
-            ThresholdMutationMode = (global::App.Grpc.Protobuf.FentaNex.v1.KpiThresholdMutationModeProto) input.ReadEnum();
+            ThresholdMutationMode = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiThresholdMutationModeProto) input.ReadEnum();
             break;
           }
           case 154: {
@@ -749,15 +800,26 @@ namespace App.Grpc.Protobuf.FentaNex.v1.DTO {
             break;
           }
           case 168: {
-            OutputType = (global::App.Grpc.Protobuf.FentaNex.v1.KpiOutputTypeProto) input.ReadEnum();
+            OutputType = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiOutputTypeProto) input.ReadEnum();
             break;
           }
           case 176: {
-            SeriesSummaryAggregation = (global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesSummaryAggregationProto) input.ReadEnum();
+            SeriesSummaryAggregation = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesSummaryAggregationProto) input.ReadEnum();
             break;
           }
           case 184: {
-            SeriesThresholdPolicy = (global::App.Grpc.Protobuf.FentaNex.v1.KpiSeriesThresholdPolicyProto) input.ReadEnum();
+            SeriesThresholdPolicy = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiSeriesThresholdPolicyProto) input.ReadEnum();
+            break;
+          }
+          case 192: {
+            PerformanceDirection = (global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiPerformanceDirectionProto) input.ReadEnum();
+            break;
+          }
+          case 202: {
+            if (datasetSeriesSchema_ == null) {
+              DatasetSeriesSchema = new global::App.Grpc.Protobuf.FentaNex.v1.DTO.KpiDatasetSeriesSchemaDto();
+            }
+            input.ReadMessage(DatasetSeriesSchema);
             break;
           }
         }
