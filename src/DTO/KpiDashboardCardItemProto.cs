@@ -520,38 +520,38 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
             Name = input.ReadString();
             break;
           }
-          case 34: string __value = _single_description_codec.Read(ref input);
-            if (description_ == null || __value != "") {
-              Description = __value;
+          case 34: string description = _single_description_codec.Read(ref input);
+            if (description_ == null || description != "") {
+              Description = description;
             }
             break;
-          case 42: string __value_unit = _single_unit_codec.Read(ref input);
-            if (unit_ == null || __value_unit != "") {
-              Unit = __value_unit;
+          case 42: string unit = _single_unit_codec.Read(ref input);
+            if (unit_ == null || unit != "") {
+              Unit = unit;
             }
             break;
-          case 50: string __value_businessAreaCode = _single_businessAreaCode_codec.Read(ref input);
-            if (businessAreaCode_ == null || __value_businessAreaCode != "") {
-              BusinessAreaCode = __value_businessAreaCode;
+          case 50: string businessAreaCode = _single_businessAreaCode_codec.Read(ref input);
+            if (businessAreaCode_ == null || businessAreaCode != "") {
+              BusinessAreaCode = businessAreaCode;
             }
             break;
-          case 58: double? __value_latestValue = _single_latestValue_codec.Read(ref input);
-            if (latestValue_ == null || __value_latestValue != 0D) {
-              LatestValue = __value_latestValue;
+          case 58: double? latestValue = _single_latestValue_codec.Read(ref input);
+            if (latestValue_ == null || latestValue != 0D) {
+              LatestValue = latestValue;
             }
             break;
           case 66: {
             FormattedValue = input.ReadString();
             break;
           }
-          case 74: double? __value_previousValue = _single_previousValue_codec.Read(ref input);
-            if (previousValue_ == null || __value_previousValue != 0D) {
-              PreviousValue = __value_previousValue;
+          case 74: double? previousValue = _single_previousValue_codec.Read(ref input);
+            if (previousValue_ == null || previousValue != 0D) {
+              PreviousValue = previousValue;
             }
             break;
-          case 82: double? __value_variancePercent = _single_variancePercent_codec.Read(ref input);
-            if (variancePercent_ == null || __value_variancePercent != 0D) {
-              VariancePercent = __value_variancePercent;
+          case 82: double? variancePercent = _single_variancePercent_codec.Read(ref input);
+            if (variancePercent_ == null || variancePercent != 0D) {
+              VariancePercent = variancePercent;
             }
             break;
           case 90: {
@@ -581,14 +581,14 @@ public sealed class KpiDashboardCardItemProto : pb::IMessage<KpiDashboardCardIte
             input.ReadMessage(LatestAttemptAt);
             break;
           }
-          case 130: string __value_latestStatus = _single_latestStatus_codec.Read(ref input);
-            if (latestStatus_ == null || __value_latestStatus != "") {
-              LatestStatus = __value_latestStatus;
+          case 130: string latestStatus = _single_latestStatus_codec.Read(ref input);
+            if (latestStatus_ == null || latestStatus != "") {
+              LatestStatus = latestStatus;
             }
             break;
-          case 138: string __value_latestAttemptError = _single_latestAttemptError_codec.Read(ref input);
-            if (latestAttemptError_ == null || __value_latestAttemptError != "") {
-              LatestAttemptError = __value_latestAttemptError;
+          case 138: string latestAttemptError = _single_latestAttemptError_codec.Read(ref input);
+            if (latestAttemptError_ == null || latestAttemptError != "") {
+              LatestAttemptError = latestAttemptError;
             }
             break;
           case 144: {
